@@ -49,7 +49,6 @@ namespace cSharpWebSite
                 // items from view state.
                 if (!this.Page.IsPostBack)
                 {
-                    List<Category> _categories = new List<Category>();
                     ProductListingPresenter objProducts = new ProductListingPresenter(this);
                     // The presenter is expected to subscribe to ListingCategory in its constructor
                     // and fill Categories; raising the event with no subscriber throws a
@@ -78,7 +77,6 @@ namespace cSharpWebSite
         {
             try
             {
-                List<Product> _categories = new List<Product>();
                 ProductListingPresenter objProducts = new ProductListingPresenter(this);
                 // Convert.ToInt16 throws on an empty or non-numeric value and overflows above
                 // 32767; the handler must be attached before raising, or the call throws.
