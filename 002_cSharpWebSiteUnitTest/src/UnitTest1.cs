@@ -76,7 +76,7 @@ namespace cSharpWebSite.UnitTest
             {
                 // The category id is passed as a 16-bit integer, here 1, so the test asks for the
                 // first category.
-                CategoryEventArgs cArgs = new CategoryEventArgs(Convert.ToInt16(1));
+                CategoryEventArgs cArgs = new CategoryEventArgs(1);
                 ChangeCategory(this, cArgs);
             }
         }
